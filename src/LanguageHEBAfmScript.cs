@@ -1,0 +1,40 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Sets the HEB dimensions screen title and type prompt in Dutch or English at scene start.
+/// </summary>
+public class LanguageHEBAfmScript : MonoBehaviour
+{
+    public Text Titel;
+    public Text SelectSoort;
+
+    void Start()
+    {
+        if (Application.systemLanguage == SystemLanguage.Dutch)
+        {
+            NLBut();
+        }
+        else
+        {
+            ENBut();
+        }
+    }
+
+    public void Update()
+    {
+
+    }
+
+    public void ENBut()
+    {
+        Titel.text = "HEB Dimensions";
+        SelectSoort.text = "« Select type »";
+    }
+
+    public void NLBut()
+    {
+        Titel.text = "HEB Afmetingen";
+        SelectSoort.text = "« Selecteer type »";
+    }
+}
