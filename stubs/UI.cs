@@ -40,7 +40,8 @@ namespace UnityEngine.UI
 
     public class Text : Graphic
     {
-        public string text { get; set; } = "";
+        string current = "";
+        public string text { get { return current; } set { current = value ?? ""; } }
     }
 
     public class Image : Graphic
