@@ -140,6 +140,8 @@ namespace Example
                 PropertyInfo property = component.GetType().GetProperty(name);
                 if (property != null && property.CanWrite) return (component, null, property);
             }
+            PropertyInfo own = typeof(GameObject).GetProperty(name);
+            if (own != null && own.CanWrite) return (target, null, own);
             throw new ArgumentException("no field " + name + " on " + target.name);
         }
 

@@ -378,6 +378,7 @@ namespace UnityEngine
         /// <summary>Starts a new run: no objects, no saved prefs, time 0, the empty start scene.</summary>
         public static void Reset()
         {
+            foreach (GameObject go in objects) go.destroyed = true;
             objects.Clear();
             coroutines.Clear();
             destroys.Clear();
