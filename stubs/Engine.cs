@@ -474,7 +474,7 @@ namespace UnityEngine
                 messages[(type, message)] = method;
             }
             try { return method?.Invoke(behaviour, args); }
-            catch (TargetInvocationException e) { Debug.LogError(e.InnerException); return null; }
+            catch (TargetInvocationException e) { Debug.LogError(behaviour.GetType().Name + "." + message + ": " + e.InnerException.GetType().Name + ": " + e.InnerException.Message); return null; }
         }
 
         internal static void Awake(MonoBehaviour behaviour)
