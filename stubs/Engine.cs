@@ -234,6 +234,7 @@ namespace UnityEngine
 
         public T[] GetComponents<T>() { return components.OfType<T>().ToArray(); }
 
+        /// <summary>The object's own components first, then its descendants'; inactive objects are left out, as in Unity.</summary>
         public T[] GetComponentsInChildren<T>()
         {
             var found = new List<T>();
