@@ -278,7 +278,7 @@ namespace UnityEngine
                 var component = (Component)original.ShallowCopy();
                 component.gameObject = copy;
                 if (component is MonoBehaviour behaviour) behaviour.awoken = behaviour.started = false;
-                if (component is Transform t) { t.children = new List<Transform>(); t.parent = null; }
+                if (component is Transform t) { t.children = new List<Transform>(); t.parent_ = null; }
                 copy.components.Add(component);
                 map[original] = component;
             }
@@ -307,7 +307,7 @@ namespace UnityEngine
 
         public Quaternion rotation { get; set; } = Quaternion.identity;
         public Vector3 localScale { get; set; } = new Vector3(1f, 1f, 1f);
-        public Transform parent { get { return parent_; } internal set { parent_ = value; } }
+        public Transform parent { get { return parent_; } }
         public int childCount { get { return children.Count; } }
         public Transform GetChild(int index) { return children[index]; }
 
@@ -401,7 +401,8 @@ namespace UnityEngine
             LoadNow(StartScene);
         }
 
-        public static IEnumerable<GameObject> Objects { get { return objects.Where(o => !o.destroyed); } }
+        /// <summary>The loaded objects, inactive ones too.</summary>
+        public static IEnumerable<GameObject> Objects { get { return objects; } }
 
         public static void Hold(string key, bool down)
         {
