@@ -117,6 +117,7 @@ namespace Tests
         [InlineData("LarssenManager", "ZendRapportTellerLarssen", "LIIS", "11,98  m¹", "16,704  ton", "16,70\t ton")]
         [InlineData("PUManager", "ZendRapportTellerPU", "PU12", "12,00  m¹", "15,864  ton", "15,86\t ton")]
         [InlineData("ZZManager", "ZendRapportTellerZZ", "ZZ12770", "15,40  m¹", "17,472  ton", "17,47\t ton")]
+        [InlineData("PZCManager", "ZendRapportTellerPZC", "PZC25", "14,16  m¹", "24,792  ton", "24,79\t ton")]
         public void SheetPileCalculatorsAddToTheReport(string manager, string teller, string profile, string meters, string weight, string total)
         {
             var screen = Calculator(manager, teller, profile, "10", "12");
@@ -130,21 +131,13 @@ namespace Tests
             Assert.Equal("0,00\t ton", screen.Text(manager + "/optelText"));
         }
 
-        [Fact]
-        public void PzcCalculatorAddsToTheReport()
-        {
-            var screen = Calculator("PZCManager", "ZendRapportTellerPZC", "PZC25", "4", "10");
-            screen.Run("call PZCManager.uitkText", "call ZendRapportTellerPZC.Teller", "frame");
-            Assert.Equal("8,264  ton", screen.Text("PZCManager/Gewicht"));
-            Assert.Equal("8,26\t ton", screen.Text("PZCManager/optelText"));
-            Assert.Equal("1", screen.Text("ZendRapportTellerPZC/zendRapportTeller"));
-        }
-
         [Theory]
         [InlineData("HEAManager", "ZendRapportTellerHEA", "H100", "2", "6", "0,205  ton", "(205,20\t kilo)")]
         [InlineData("HEBManager", "ZendRapportTellerHEB", "H200", "3", "5", "0,938  ton", "(937,50\t kilo)")]
         [InlineData("HEMManager", "ZendRapportTellerHEM", "H200", "2", "6", "1,260  ton", "(1.260,00\t kilo)")]
-        public void BeamCalculatorsAddToTheReport(string manager, string teller, string profile, string aantal, string lengte, string weight, string kilo)
+        [InlineData("HoeknaaldManager", "ZendRapportTellerHoeknaalden", "VT", "10", "3", "0,531  ton", "(531,00\t kilo)")]
+        [InlineData("BetonpaalManager", "ZendRapportTellerBetonpaal", "VK25", "4", "10", "6,000  ton", "(6.000,00\t kilo)")]
+        public void CalculatorsCountingPiecesAddToTheReport(string manager, string teller, string profile, string aantal, string lengte, string weight, string kilo)
         {
             var screen = Calculator(manager, teller, profile, aantal, lengte);
             screen.Run("call " + manager + ".uitkText", "call " + teller + ".Teller", "frame");
@@ -152,27 +145,6 @@ namespace Tests
             Assert.Equal(kilo, screen.Text(manager + "/optelKiloText"));
             Assert.Equal(aantal + "\t st", screen.Text(manager + "/TotaalAantalText"));
             Assert.Equal("1", screen.Text(teller + "/zendRapportTeller"));
-        }
-
-        [Fact]
-        public void CornerSectionCalculatorAddsToTheReport()
-        {
-            var screen = Calculator("HoeknaaldManager", "ZendRapportTellerHoeknaalden", "VT", "10", "3");
-            screen.Run("call HoeknaaldManager.uitkText", "call ZendRapportTellerHoeknaalden.Teller", "frame");
-            Assert.Equal("0,531  ton", screen.Text("HoeknaaldManager/Gewicht"));
-            Assert.Equal("0,53\t ton", screen.Text("HoeknaaldManager/optelText"));
-            Assert.Equal("1", screen.Text("ZendRapportTellerHoeknaalden/zendRapportTeller"));
-        }
-
-        [Fact]
-        public void ConcretePileCalculatorAddsToTheReport()
-        {
-            var screen = Calculator("BetonpaalManager", "ZendRapportTellerBetonpaal", "VK25", "4", "10");
-            screen.Run("call BetonpaalManager.uitkText", "call ZendRapportTellerBetonpaal.Teller", "frame");
-            Assert.Equal("6,000  ton", screen.Text("BetonpaalManager/Gewicht"));
-            Assert.Equal("(6.000,00\t kilo)", screen.Text("BetonpaalManager/optelKiloText"));
-            Assert.Equal("4\t st", screen.Text("BetonpaalManager/TotaalAantalText"));
-            Assert.Equal("1", screen.Text("ZendRapportTellerBetonpaal/zendRapportTeller"));
         }
 
         [Fact]
