@@ -47,16 +47,21 @@ namespace UnityEngine
         public Mesh mesh { get; set; }
     }
 
+    /// <summary>The microphone's looping clip: it reads the host's recording as it is when the script reads it.</summary>
     public class AudioClip : Object
     {
-        readonly float[] data;
-        internal AudioClip(float[] data, int channels) { this.data = data; this.channels = channels; }
-        public int samples { get { return data.Length / channels; } }
+        internal AudioClip(int samples, int channels) { this.samples = samples; this.channels = channels; }
+        public int samples { get; private set; }
         public int channels { get; private set; }
 
         public bool GetData(float[] target, int offsetSamples)
         {
-            for (int i = 0; i < target.Length; i++) target[i] = data[(offsetSamples * channels + i) % data.Length];
+            float[] recording = EngineHost.Recording ?? new float[0];
+            for (int i = 0; i < target.Length; i++)
+            {
+                int at = (offsetSamples * channels + i) % (samples * channels);
+                target[i] = recording.Length > 0 ? recording[at % recording.Length] : 0f;
+            }
             return true;
         }
     }
@@ -80,10 +85,7 @@ namespace UnityEngine
 
         public static AudioClip Start(string deviceName, bool loop, int lengthSec, int frequency)
         {
-            float[] recording = EngineHost.Recording;
-            var data = new float[lengthSec * frequency];
-            for (int i = 0; i < data.Length && recording.Length > 0; i++) data[i] = recording[i % recording.Length];
-            return new AudioClip(data, 1);
+            return new AudioClip(lengthSec * frequency, 1);
         }
 
         public static int GetPosition(string deviceName) { return EngineHost.Recording == null ? 0 : 1; }

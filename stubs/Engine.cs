@@ -145,7 +145,18 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>Runs the coroutine on to its next wait; an error is logged and ends it, as in Unity.</summary>
         internal void Step()
+        {
+            try { Run(); }
+            catch (Exception e)
+            {
+                Debug.LogError(owner.GetType().Name + " coroutine: " + e.GetType().Name + ": " + e.Message);
+                done = true;
+            }
+        }
+
+        void Run()
         {
             while (!done && Ready())
             {

@@ -201,11 +201,10 @@ namespace UnityEngine
     {
         readonly string className;
 
-        public AndroidJavaObject(string className, params object[] args)
-        {
-            this.className = className;
-            if (!(this is AndroidJavaClass)) Print("new " + className, args);
-        }
+        public AndroidJavaObject(string className, params object[] args) : this(className) { Print("new " + className, args); }
+
+        /// <summary>A class, or an object that the bridge hands back: the script made none, so no `new` is printed.</summary>
+        internal AndroidJavaObject(string className) { this.className = className; }
 
         static void Print(string call, object[] args)
         {
@@ -228,7 +227,8 @@ namespace UnityEngine
         public T GetStatic<T>(string fieldName)
         {
             Console.WriteLine("Android: " + className + "." + fieldName);
-            return Answer<T>(fieldName);
+            // A static string field (a constant such as Intent.ACTION_SEND) answers its own qualified name.
+            return typeof(T) == typeof(string) ? (T)(object)(className + "." + fieldName) : Answer<T>(fieldName);
         }
 
         public T CallStatic<T>(string methodName, params object[] args)

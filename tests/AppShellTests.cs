@@ -207,7 +207,9 @@ namespace Tests
             var screen = new Screen();
             screen.Run("add ShareAppButton", "frame");
             string output = screen.Run("click ShareAppButton/shareButton", "frame");
+            Assert.Contains("Android: android.content.Intent.setAction(android.content.Intent.ACTION_SEND)", output);
             Assert.Contains("Android: android.content.Intent.setType(text/plain)", output);
+            Assert.DoesNotContain("new createChooser", output);
             Assert.Contains("Download Piling Calculator", output);
             Assert.Contains("currentActivity.startActivity(createChooser)", output);
             Assert.DoesNotContain("Android:", screen.Run("click ShareAppButton/shareButton", "frame"));
