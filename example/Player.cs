@@ -53,6 +53,7 @@ namespace Example
                 case "add": Add(args[0], args.Length > 1 ? args[1] : args[0]); break;
                 case "link": Link(args[0], args.Skip(1).ToArray()); break;
                 case "set": Set(args[0], rest); break;
+                case "get": Get(string.Join(" ", args)); break;
                 case "active": Find(args[0]).SetActive(bool.Parse(args[1])); break;
                 case "type": Component<InputField>(args[0]).text = rest.Length > 0 ? rest : args.Length > 1 ? args[1] : ""; break;
                 case "call": Call(args[0], args.Skip(1).ToArray()); break;
@@ -127,7 +128,8 @@ namespace Example
             return (Find(pathAndName.Substring(0, dot)), pathAndName.Substring(dot + 1));
         }
 
-        static (object owner, FieldInfo field, PropertyInfo property) Writable(string pathAndName)
+        /// <summary>The field or property NAME of a component on the object at PATH, or of the GameObject itself.</summary>
+        static (object owner, FieldInfo field, PropertyInfo property) Accessible(string pathAndName, bool toWrite)
         {
             var (target, name) = Member(pathAndName);
             foreach (Component component in target.GetComponents<Component>())
@@ -138,10 +140,10 @@ namespace Example
                     if (field != null) return (component, field, null);
                 }
                 PropertyInfo property = component.GetType().GetProperty(name);
-                if (property != null && property.CanWrite) return (component, null, property);
+                if (property != null && (toWrite ? property.CanWrite : property.CanRead)) return (component, null, property);
             }
             PropertyInfo own = typeof(GameObject).GetProperty(name);
-            if (own != null && own.CanWrite) return (target, null, own);
+            if (own != null && (toWrite ? own.CanWrite : own.CanRead)) return (target, null, own);
             throw new ArgumentException("no field " + name + " on " + target.name);
         }
 
@@ -171,6 +173,7 @@ namespace Example
                 else if (type == typeof(string)) value = "";
                 else if (type.Assembly == Scripts) value = EngineHost.Objects.SelectMany(o => o.GetComponents<Component>()).FirstOrDefault(type.IsInstanceOfType);
                 else if (type == typeof(GameObject)) value = Child(component, field.Name);
+                else if (type == typeof(Sprite)) value = new Sprite { name = field.Name };
                 else if (typeof(Component).IsAssignableFrom(type) && type.Assembly == Engine)
                 {
                     GameObject child = Child(component, field.Name);
@@ -192,7 +195,7 @@ namespace Example
         /// <summary>Points a reference field, or an array field, at the objects or components at the targets.</summary>
         static void Link(string pathAndName, string[] targets)
         {
-            var (owner, field, _) = Writable(pathAndName);
+            var (owner, field, _) = Accessible(pathAndName, true);
             Type type = field.FieldType;
             if (type.IsArray)
             {
@@ -212,10 +215,29 @@ namespace Example
 
         static void Set(string pathAndName, string text)
         {
-            var (owner, field, property) = Writable(pathAndName);
+            var (owner, field, property) = Accessible(pathAndName, true);
             Type type = field?.FieldType ?? property.PropertyType;
-            object value = type == typeof(string) ? text : Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+            object value = Value(type, text);
             if (field != null) field.SetValue(owner, value); else property.SetValue(owner, value);
+        }
+
+        /// <summary>A text as a value of the type: a Color from r g b [a], a Vector2 from x y, a Vector3 from x y z.</summary>
+        static object Value(Type type, string text)
+        {
+            if (type != typeof(Color) && type != typeof(Vector2) && type != typeof(Vector3))
+                return type == typeof(string) ? text : Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+            float[] n = text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Select(Number).ToArray();
+            if (type == typeof(Color)) return new Color(n[0], n[1], n[2], n.Length > 3 ? n[3] : 1f);
+            return type == typeof(Vector2) ? (object)new Vector2(n[0], n[1]) : new Vector3(n[0], n[1], n[2]);
+        }
+
+        /// <summary>Prints the value of a field or property; an engine object prints as its name.</summary>
+        static void Get(string pathAndName)
+        {
+            var (owner, field, property) = Accessible(pathAndName, false);
+            object value = field != null ? field.GetValue(owner) : property.GetValue(owner);
+            if (value is UnityEngine.Object engineObject) value = engineObject ? engineObject.name : null;
+            Console.WriteLine(pathAndName + ": " + (value == null ? "null" : Convert.ToString(value, CultureInfo.InvariantCulture)));
         }
 
         /// <summary>What an onClick or onEndEdit wired in the scene does: calls the public method on the object.</summary>
@@ -232,7 +254,7 @@ namespace Example
                 for (int i = 0; i < args.Length; i++)
                 {
                     Type type = parameters[i].ParameterType;
-                    values[i] = type == typeof(GameObject) ? Find(args[i]) : type == typeof(string) ? args[i] : Convert.ChangeType(args[i], type, CultureInfo.InvariantCulture);
+                    values[i] = type == typeof(GameObject) ? Find(args[i]) : Value(type, args[i]);
                 }
                 method.Invoke(component, values);
                 return;

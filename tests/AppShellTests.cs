@@ -35,12 +35,20 @@ namespace Tests
         public void ThemeIsSavedAndReappliedAfterASceneLoad()
         {
             var screen = new Screen();
-            screen.Run("scene Scene_Settings", "add ThemeManager", "add Text ThemeManager/Label",
+            const string light = "RGBA(1.000, 1.000, 1.000, 1.000)", dark = "RGBA(0.200, 0.200, 0.200, 1.000)";
+            screen.Run("scene Scene_Settings", "add ThemeManager", "set ThemeManager.lightBackgroundColor 1 1 1",
+                "set ThemeManager.darkBackgroundColor 0.2 0.2 0.2 1", "add Text ThemeManager/Label",
                 "link ThemeManager.textElements ThemeManager/Label", "frame");
             Assert.Contains("ThemeManager/Label RGBA(1.000, 1.000, 1.000, 1.000)", screen.Show("ThemeManager").Keys);
+            Assert.Equal(dark, screen.Get("Main Camera.backgroundColor"));
+            screen.Run("call ThemeManager.ToggleTheme");
+            Assert.Equal(light, screen.Get("Main Camera.backgroundColor"));
+            screen.Run("call ThemeManager.ToggleTheme");
+            Assert.Equal(dark, screen.Get("Main Camera.backgroundColor"));
 
             screen.Run("call ThemeManager.ToggleTheme", "scene Scene_Other", "frame");
             Assert.Contains("ThemeManager/Label RGBA(0.000, 0.000, 0.000, 1.000)", screen.Show("ThemeManager").Keys);
+            Assert.Equal(light, screen.Get("Main Camera.backgroundColor"));
             Assert.Equal(0, PlayerPrefs.GetInt("Theme", -1));
 
             // A second ThemeManager in the new scene removes itself; the first one is kept.

@@ -120,12 +120,12 @@ namespace Tests
         {
             var screen = new Screen();
             screen.Run("add Camera Main", "add Camera List", "add Camera Info", "add CamEvents", "add CamEvents1",
-                "link CamEvents.cams Main List", "link CamEvents1.cams Main List Info", "call CamEvents.camLijst");
-            Assert.False(GameObject.Find("Main").GetComponent<Camera>().enabled);
-            Assert.True(GameObject.Find("List").GetComponent<Camera>().enabled);
+                "link CamEvents.cams Main List", "link CamEvents1.cams Main List Info", "call CamEvents.camMain", "call CamEvents.camLijst");
+            Assert.Equal("False", screen.Get("Main.enabled"));
+            Assert.Equal("True", screen.Get("List.enabled"));
             Assert.Null(GameObject.Find("CamEvents/myCanvas"));
             screen.Run("call CamEvents1.InfoCam");
-            Assert.True(GameObject.Find("Info").GetComponent<Camera>().enabled);
+            Assert.Equal("True", screen.Get("Info.enabled"));
             Assert.NotNull(GameObject.Find("CamEvents1/myInfoCanvas"));
             Assert.Null(GameObject.Find("CamEvents1/myLijstCanvas"));
         }
@@ -135,15 +135,14 @@ namespace Tests
         {
             var screen = new Screen();
             screen.Run("add Image First", "add ButtonScaler First", "add Image Second", "add ButtonScaler Second",
-                "add Button Knop", "add ChangeButtonImage Knop", "add TextHighlighter");
-            var images = GameObject.Find("Knop").GetComponent<ChangeButtonImage>();
-            images.normalImage = new Sprite();
-            images.pressedImage = new Sprite();
-            screen.Run("frame", "click First", "click Second", "click Knop");
-            Assert.Equal(1f, GameObject.Find("First").transform.localScale.x);
-            Assert.Equal(1.1f, GameObject.Find("Second").transform.localScale.x);
-            Assert.Equal(Color.red, GameObject.Find("Second").GetComponent<Image>().color);
-            Assert.Same(images.pressedImage, GameObject.Find("Knop").GetComponent<Image>().sprite);
+                "add Button Knop", "add ChangeButtonImage Knop", "add TextHighlighter", "frame");
+            Assert.Equal("normalImage", screen.Get("Knop.sprite"));
+            screen.Run("click First", "click Second", "click Knop");
+            Assert.Equal("(1.00, 1.00, 1.00)", screen.Get("First.localScale"));
+            Assert.Equal(Color.white.ToString(), screen.Get("First.color"));
+            Assert.Equal("(1.10, 1.10, 1.10)", screen.Get("Second.localScale"));
+            Assert.Equal(Color.red.ToString(), screen.Get("Second.color"));
+            Assert.Equal("pressedImage", screen.Get("Knop.sprite"));
 
             screen.Run("call TextHighlighter.HighlightText");
             Assert.Contains("TextHighlighter/textToHighlight " + Color.yellow, screen.Show("TextHighlighter").Keys);
@@ -157,6 +156,9 @@ namespace Tests
             Assert.False(screen.Active("ScrollArrow/arrow/Label"));
             screen.Run("wait 0.7");
             Assert.True(screen.Active("ScrollArrow/arrow/Label"));
+            // Scrolled past the bottom, the arrow stays hidden where a blink would have shown it.
+            screen.Run("set ScrollArrow/scrollRect.normalizedPosition 0 -0.1", "wait 1.3");
+            Assert.False(screen.Active("ScrollArrow/arrow/Label"));
         }
     }
 }

@@ -50,6 +50,12 @@ namespace Tests
             return Show(path).First(t => t.Key.Split(' ')[0] == path).Value;
         }
 
+        /// <summary>The value that the example's get prints for PATH.NAME.</summary>
+        public string Get(string pathAndName)
+        {
+            return Run("get " + pathAndName).Substring(pathAndName.Length + 2).TrimEnd();
+        }
+
         public bool Active(string path)
         {
             return !Show(path).First(t => t.Key.Split(' ')[0] == path).Key.Contains("(inactive)");
