@@ -34,10 +34,10 @@ public class BetonBuizenManager : MonoBehaviour
 
     public void BinnendiameterInfo()
     {
-        // A dot becomes a comma before parsing, so both separators are read as a decimal comma;
-        // this relies on a culture that uses the comma.
+        // A dot becomes a comma before parsing, so both separators are read as a decimal comma
+        // under nl-NL.
         BinnendiameterInput.text = BinnendiameterInput.text.Replace('.', ',');
-        if (!Single.TryParse(BinnendiameterInput.text, out this.Binnendiameter))
+        if (!Single.TryParse(BinnendiameterInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out this.Binnendiameter))
         {
             // Unparseable or empty input counts as zero, which makes the volume zero and blocks
             // uitkText from adding a row.
@@ -48,7 +48,7 @@ public class BetonBuizenManager : MonoBehaviour
     public void LengteInfo()
     {
         LengteInput.text = LengteInput.text.Replace('.', ',');
-        if (!Single.TryParse(LengteInput.text, out this.Lengte))
+        if (!Single.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out this.Lengte))
         {
             this.Lengte = 0.0f;
         }

@@ -45,7 +45,7 @@ public class BetonpaalManager : MonoBehaviour
         // the middle are kept.
         AantalInput.text = AantalInput.text.Trim('.');
         AantalInput.text = AantalInput.text.Trim(',');
-        if (!Single.TryParse(AantalInput.text, out this.Aantal))
+        if (!Single.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out this.Aantal))
         {
             this.Aantal = 0.0f;
         }
@@ -54,7 +54,7 @@ public class BetonpaalManager : MonoBehaviour
     public void LengteInfo()
     {
         LengteInput.text = LengteInput.text.Replace('.', ',');
-        if (!Single.TryParse(LengteInput.text, out this.Lengte))
+        if (!Single.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out this.Lengte))
         {
             this.Lengte = 0.0f;
         }
@@ -109,7 +109,7 @@ public class BetonpaalManager : MonoBehaviour
 
         // Both parses write back into Aantal and Lengte each frame, so the fields follow the text;
         // they turn to 0 when the text does not parse.
-        if (float.TryParse(AantalInput.text, out this.Aantal))
+        if (float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out this.Aantal))
         {
             this.Meters.text = Meters.ToString("n2", CultureInfo.CreateSpecificCulture("nl-NL")) + "  m¹";
         }
@@ -117,7 +117,7 @@ public class BetonpaalManager : MonoBehaviour
         {
             this.Meters.text = "0  m¹";
         }
-        if (float.TryParse(LengteInput.text, out this.Lengte))
+        if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out this.Lengte))
         {
             this.Gewicht.text = TonTotaal.ToString("n3", CultureInfo.CreateSpecificCulture("nl-NL")) + "  ton";
         }

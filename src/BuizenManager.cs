@@ -40,19 +40,19 @@ public class BuizenManager : MonoBehaviour
     public void BuitendiameterInfo()
     {
         BuitendiameterInput.text = BuitendiameterInput.text.Replace('.', ',');
-        if (!Single.TryParse(BuitendiameterInput.text, out this.Buitendiameter)) { this.Buitendiameter = 0.0f; }
+        if (!Single.TryParse(BuitendiameterInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out this.Buitendiameter)) { this.Buitendiameter = 0.0f; }
     }
 
     public void DikteInfo()
     {
         DikteInput.text = DikteInput.text.Replace('.', ',');
-        if (!Single.TryParse(DikteInput.text, out this.Dikte)) { this.Dikte = 0.0f; }
+        if (!Single.TryParse(DikteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out this.Dikte)) { this.Dikte = 0.0f; }
     }
 
     public void LengteInfo()
     {
         LengteInput.text = LengteInput.text.Replace('.', ',');
-        if (!Single.TryParse(LengteInput.text, out this.Lengte)) { this.Lengte = 0.0f; }
+        if (!Single.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out this.Lengte)) { this.Lengte = 0.0f; }
     }
     public void Staal()
     {
@@ -92,14 +92,15 @@ public class BuizenManager : MonoBehaviour
     {
         float StraalBuiten = this.Buitendiameter / 2f;
         // The wall cannot be thicker than the radius; larger input is clamped so the tube becomes
-        // solid rather than giving a negative inner radius.
-        if (this.Dikte > StraalBuiten)
+        // solid rather than giving a negative inner radius. The entered Dikte itself is kept.
+        float Wand = this.Dikte;
+        if (Wand > StraalBuiten)
         {
-            Dikte = StraalBuiten;
+            Wand = StraalBuiten;
         }
         //Vc = (3,14 x [Rb2 - Ri2]) x H
 
-        float Inhoud = ((Mathf.Pow((StraalBuiten) / 1000f, 2f) - Mathf.Pow((StraalBuiten - this.Dikte) / 1000f, 2f)) * this.Materiaal * this.Lengte);
+        float Inhoud = ((Mathf.Pow((StraalBuiten) / 1000f, 2f) - Mathf.Pow((StraalBuiten - Wand) / 1000f, 2f)) * this.Materiaal * this.Lengte);
         float Gewicht = (Inhoud / 1000f);
 
         Temp = Gewicht;

@@ -70,19 +70,19 @@ public class HEAManager : MonoBehaviour
         AantalInput.text = AantalInput.text.Trim('.');
         AantalInput.text = AantalInput.text.Trim(',');
 
-        // float.TryParse reads the text with the device culture. On failure Aantal ends up 0.
-        if (!float.TryParse(AantalInput.text, out Aantal)) //Dit controleert dat er niet aantal is ingevuld
+        // float.TryParse reads a dot or comma as the decimal mark. On failure Aantal ends up 0.
+        if (!float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal)) //Dit controleert dat er niet aantal is ingevuld
         {
             Aantal = 0;
         }
     }
     public void LengteInfo()
     {
-        // Every dot becomes a comma, so "2.5" is parsed as "2,5". How that comma is read depends
-        // on the device culture.
+        // Every dot becomes a comma, so "2.5" is parsed as "2,5". That comma is read as nl-NL's
+        // decimal mark.
         LengteInput.text = LengteInput.text.Replace('.', ','); //rekent lengte , niet .
 
-        if (!float.TryParse(LengteInput.text, out Lengte))      //Dit controleert dat de lengte is ingevuld
+        if (!float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))      //Dit controleert dat de lengte is ingevuld
         {
             Lengte = 0;
         }
@@ -158,7 +158,7 @@ public class HEAManager : MonoBehaviour
 
         // This overwrites Aantal from the field text every frame and sets 0 when the text does not
         // parse. The text shown still uses M, which was computed from the previous value.
-        if (float.TryParse(AantalInput.text, out Aantal))/*Dit zorgt ervoor dat de  text 0 wordt als de inputfield leeg is, 
+        if (float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))/*Dit zorgt ervoor dat de  text 0 wordt als de inputfield leeg is, 
                    als een input word ingevuld kijkt hij welk getal erin zit
                    en gaat hij deze gebruiken om te tekenen.
                    Hiermee wordt de Aantal getallen ingevuld waardoor wordt berekend hoeveel meter er is.
@@ -173,7 +173,7 @@ public class HEAManager : MonoBehaviour
         }
         // This re-parses Lengte from the raw field text. The comma inserted by LengteInfo is part
         // of that text.
-        if (float.TryParse(LengteInput.text, out Lengte))/*Dit zorgt ervoor dat de text 0 wordt als de inputfield leeg is, 
+        if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))/*Dit zorgt ervoor dat de text 0 wordt als de inputfield leeg is, 
                     als een input word ingevuld kijkt hij welk getal erin zit en gaat hij
                     deze gebruiken om te tekenen 
                     Hiermee wordt er gecontroleerd of de lengte is ingevuld*/

@@ -58,17 +58,17 @@ public class HEBManager : MonoBehaviour
         AantalInput.text = AantalInput.text.Trim('.');
         AantalInput.text = AantalInput.text.Trim(',');
 
-        if (!float.TryParse(AantalInput.text, out Aantal)) //Dit controleert dat er niet aantal is ingevuld
+        if (!float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal)) //Dit controleert dat er niet aantal is ingevuld
         {
             Aantal = 0;
         }
     }
     public void LengteInfo()
     {
-        // Every dot becomes a comma. How it parses depends on the device culture.
+        // Every dot becomes a comma, read as nl-NL's decimal mark.
         LengteInput.text = LengteInput.text.Replace('.', ','); //rekent lengte , niet .
 
-        if (!float.TryParse(LengteInput.text, out Lengte))      //Dit controleert dat de lengte is ingevuld
+        if (!float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))      //Dit controleert dat de lengte is ingevuld
         {
             Lengte = 0;
         }
@@ -132,7 +132,7 @@ public class HEBManager : MonoBehaviour
 
         // Reassigns Aantal from the field each frame and sets it to 0 when the text is empty or
         // invalid.
-        if (float.TryParse(AantalInput.text, out Aantal))/*Dit zorgt ervoor dat de  text 0 wordt als de inputfield leeg is, 
+        if (float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))/*Dit zorgt ervoor dat de  text 0 wordt als de inputfield leeg is, 
                    als een input word ingevuld kijkt hij welk getal erin zit
                    en gaat hij deze gebruiken om te tekenen.
                    Hiermee wordt de Aantal getallen ingevuld waardoor wordt berekend hoeveel meter er is.
@@ -144,7 +144,7 @@ public class HEBManager : MonoBehaviour
         {
             Meters.text = "0" + "  " + "m¹";
         }
-        if (float.TryParse(LengteInput.text, out Lengte))/*Dit zorgt ervoor dat de text 0 wordt als de inputfield leeg is, 
+        if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))/*Dit zorgt ervoor dat de text 0 wordt als de inputfield leeg is, 
                     als een input word ingevuld kijkt hij welk getal erin zit en gaat hij
                     deze gebruiken om te tekenen 
                     Hiermee wordt er gecontroleerd of de lengte is ingevuld*/

@@ -50,11 +50,11 @@ public class HEMManager : MonoBehaviour
     public void AantalInfo()
     {
         // Only leading and trailing separators are stripped. A separator inside the text stays and
-        // is parsed by the current culture.
+        // is parsed as the decimal mark.
         AantalInput.text = AantalInput.text.Trim('.');
         AantalInput.text = AantalInput.text.Trim(',');
 
-        if (!float.TryParse(AantalInput.text, out Aantal))
+        if (!float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
         {
             Aantal = 0;
         }
@@ -62,10 +62,10 @@ public class HEMManager : MonoBehaviour
     public void LengteInfo()
     {
         // The dot becomes a comma because the app formats its output with the nl-NL culture.
-        // Parsing still uses the device culture.
+        // Parsing uses nl-NL too.
         LengteInput.text = LengteInput.text.Replace('.', ',');
 
-        if (!float.TryParse(LengteInput.text, out Lengte))
+        if (!float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         {
             Lengte = 0;
         }
@@ -127,7 +127,7 @@ public class HEMManager : MonoBehaviour
         }
         // TryParse writes Aantal again every frame, so typed text takes over from the button
         // values. Text that fails to parse sets Aantal to 0.
-        if (float.TryParse(AantalInput.text, out Aantal))
+        if (float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
         {
             Meters.text = resultaat.ToString() + "  m¹";
         }
@@ -138,7 +138,7 @@ public class HEMManager : MonoBehaviour
 
         // Lengte is read again here, after this frame's results were computed, so a change in the
         // field shows one frame later.
-        if (float.TryParse(LengteInput.text, out Lengte))
+        if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         {
             Gewicht.text = kiloresultaat.ToString("n3", CultureInfo.CreateSpecificCulture("nl-NL")) + "  ton";
         }

@@ -53,7 +53,7 @@ public class HijskettingManager : MonoBehaviour
     {
         LengteInput.text = LengteInput.text.Replace('.', ',');
 
-        if (!float.TryParse(LengteInput.text, out Lengte))
+        if (!float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         {
             Lengte = 0;
         }
@@ -145,7 +145,7 @@ public class HijskettingManager : MonoBehaviour
         optelKiloText.text = "(" + Temp2.ToString("n2", CultureInfo.CreateSpecificCulture("nl-NL")) + "\t kilo)";
 
         // Lengte is parsed again here, after the weight was computed from the previous value.
-        if (float.TryParse(LengteInput.text, out Lengte))
+        if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         {
             // Four decimals are used, so light chain still shows something other than zero tonnes.
             Gewicht.text = kiloresultaat.ToString("n4", CultureInfo.CreateSpecificCulture("nl-NL")) + "  ton";

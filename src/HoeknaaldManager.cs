@@ -47,12 +47,12 @@ public class HoeknaaldManager : MonoBehaviour
     #region Knoppen
     public void AantalInfo()
     {
-        // Only leading and trailing dots and commas are removed. Inner separators are left to the
-        // device culture.
+        // Only leading and trailing dots and commas are removed. Inner separators are read as the
+        // decimal mark.
         AantalInput.text = AantalInput.text.Trim('.');
         AantalInput.text = AantalInput.text.Trim(',');
 
-        if (!float.TryParse(AantalInput.text, out Aantal))
+        if (!float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
         {
             Aantal = 0;
         }
@@ -60,11 +60,11 @@ public class HoeknaaldManager : MonoBehaviour
 
     public void LengteInfo()
     {
-        // The dot becomes a comma to match the nl-NL output format. Parsing uses the device
-        // culture.
+        // The dot becomes a comma to match the nl-NL output format. Parsing uses nl-NL
+        // too.
         LengteInput.text = LengteInput.text.Replace('.', ',');
 
-        if (!float.TryParse(LengteInput.text, out Lengte))
+        if (!float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         {
             Lengte = 0;
         }
@@ -121,10 +121,10 @@ public class HoeknaaldManager : MonoBehaviour
 
         // The return value is ignored. On failure TryParse sets Aantal to 0, so unreadable text
         // clears the count.
-        float.TryParse(AantalInput.text, out Aantal);
+        float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal);
         // Lengte is parsed after resultaat was computed, so the shown weight trails a length
         // change by one frame.
-        if (float.TryParse(LengteInput.text, out Lengte))
+        if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         {
             Gewicht.text = resultaat.ToString("n3", CultureInfo.CreateSpecificCulture("nl-NL")) + "  ton";
         }

@@ -53,12 +53,12 @@ public class HoeschManager : MonoBehaviour
 
     public void AantalInfo()
     {
-        // Only leading and trailing separators are trimmed. The parse then uses the device
-        // culture, not nl-NL, so "1,5" may be read differently from the length field.
+        // Only leading and trailing separators are trimmed. The parse then reads a dot or
+        // comma as the decimal mark under nl-NL, as the length field does.
         AantalInput.text = AantalInput.text.Trim('.');
         AantalInput.text = AantalInput.text.Trim(',');
         if
-            (!float.TryParse(AantalInput.text, out Aantal))
+            (!float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
         {
             Aantal = 0;
         }
@@ -66,8 +66,9 @@ public class HoeschManager : MonoBehaviour
 
     void Start()
     {
-        // The name is not reset, so a profile chosen in an earlier visit still shows, but with
-        // zero weight and width until it is chosen again.
+        // The whole profile is reset, so one chosen in an earlier visit does not show with zero
+        // weight and width until it is chosen again.
+        TypeData.Naam = null;
         TypeData.SGewicht = 0;
         TypeData.Breedte = 0;
         TextTeller.text = "0";

@@ -127,17 +127,16 @@ public class LarssenManager : MonoBehaviour
         // to 0 rather than keeping the old value.
         AantalInput.text = AantalInput.text.Trim('.');
         AantalInput.text = AantalInput.text.Trim(',');
-        if (!float.TryParse(AantalInput.text.ToString(), out Aantal))
+        if (!float.TryParse(AantalInput.text.ToString().Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
         {
             Aantal = 0;
         }
     }
     public void LengteInfo()
     {
-        // Turns dots into commas, so the parse only reads "12.5" as 12,5 under a culture that uses
-        // a decimal comma.
+        // Turns dots into commas, so the nl-NL parse reads "12.5" as 12,5.
         LengteInput.text = LengteInput.text.Replace('.', ',');
-        if (!float.TryParse(LengteInput.text.ToString(), out Lengte))
+        if (!float.TryParse(LengteInput.text.ToString(), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         { // Set lengte to 0 if parsing fails
             Lengte = 0;
         }

@@ -50,11 +50,11 @@ public class Manager : MonoBehaviour
 	public void AantalInfo()
     {
         // Only leading and trailing dots and commas are removed. A separator inside the number
-        // stays, and the culture-dependent parse below handles it.
+        // stays, and the parse below reads a dot or comma in it as the decimal mark.
         AantalInput.text = AantalInput.text.Trim('.');
         AantalInput.text = AantalInput.text.Trim(',');
         // Text that fails to parse sets the count to 0 instead of keeping the previous value.
-        if (double.TryParse(AantalInput.text, out Aantal)==false)
+        if (double.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal)==false)
         {
             Aantal = 0;
         }
@@ -62,10 +62,10 @@ public class Manager : MonoBehaviour
 
     public void LengteInfo()
     {
-        // Every dot becomes a comma before parsing, so input like "12.5" only reads as 12.5 where
-        // the culture uses a comma decimal.
+        // Every dot becomes a comma before parsing with nl-NL, so "12.5" and "12,5" both read as
+        // 12.5.
         LengteInput.text = LengteInput.text.Replace('.', ',');
-        if (float.TryParse(LengteInput.text, out Lengte)==false)
+        if (float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte)==false)
         {
             Lengte = 0;
         }
@@ -135,7 +135,7 @@ public class Manager : MonoBehaviour
 
         // This parse also writes Aantal back from the field text every frame, so a value set
         // elsewhere that differs from the field is overwritten here.
-        if (double.TryParse(AantalInput.text, out Aantal))
+        if (double.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
             {
             Meters.text = (BTemp1).ToString("n2", System.Globalization.CultureInfo.CreateSpecificCulture("nl-NL")) + "  m¹" ;
         }
@@ -143,9 +143,9 @@ public class Manager : MonoBehaviour
         {
             Meters.text = "0" + "  m¹";
         }
-        // This parse uses the current culture. LengteInfo puts a comma in the text, so the result
-        // depends on the device's decimal separator.
-        if (float.TryParse(LengteInput.text, out Lengte))
+        // This parse reads the field as LengteInfo does, a dot or comma as the decimal mark,
+        // whatever the device's culture.
+        if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         {
             Gewicht.text = BTemp2.ToString("n3", System.Globalization.CultureInfo.CreateSpecificCulture("nl-NL")) + "  ton";
         }

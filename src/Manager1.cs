@@ -65,12 +65,12 @@ public class Manager1 : MonoBehaviour
 	/// </summary>
 	public void AantalDubbelInfo()
     {
-		AantalDubbel = double.Parse(AantalDubbelInput.text);
+		AantalDubbel = double.Parse(AantalDubbelInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"));
     }
 	
 	public void AantalEnkelInfo()
     {
-		AantalEnkel = double.Parse(AantalEnkelInput.text);
+		AantalEnkel = double.Parse(AantalEnkelInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"));
     }
 
 	
@@ -80,7 +80,7 @@ public class Manager1 : MonoBehaviour
     /// </summary>
     public void LengteInfo()
     {
-        Lengte = float.Parse(LengteInput.text);
+        Lengte = float.Parse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"));
     }
 
     public InputField LengteInput;
@@ -156,18 +156,18 @@ public class Manager1 : MonoBehaviour
 
         // Both parses also refresh the count fields. If either succeeds, the label shows the
         // combined metres, and the second branch writes the same sum.
-        if (double.TryParse(AantalDubbelInput.text, out AantalDubbel))
+        if (double.TryParse(AantalDubbelInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out AantalDubbel))
             {
             Meters.text = (BTemp1 + BTemp1a).ToString("n2", System.Globalization.CultureInfo.CreateSpecificCulture("nl-NL")) + "  m¹";
             }
         // When neither count parses, Meters keeps its previous text, because there is no else
         // branch.
-        if (double.TryParse(AantalEnkelInput.text, out AantalEnkel))
+        if (double.TryParse(AantalEnkelInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out AantalEnkel))
             {
             Meters.text = (BTemp1a + BTemp1).ToString("n2", System.Globalization.CultureInfo.CreateSpecificCulture("nl-NL")) + "  m¹";
         }
 
-        if (float.TryParse(LengteInput.text, out Lengte))
+        if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         {
             Gewicht.text = (BTemp2 + BTemp2a).ToString("n3", System.Globalization.CultureInfo.CreateSpecificCulture("nl-NL")) + "  ton";
         }

@@ -53,12 +53,12 @@ public class ManagerTest : MonoBehaviour
     {
         // Double.Parse throws on empty or non-numeric text. Update reads the same field with
         // TryParse instead.
-        Aantal = Double.Parse(AantalInput.text);
+        Aantal = Double.Parse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"));
     }
 
     public void LengteInfo()
     {
-        Lengte = float.Parse(LengteInput.text);
+        Lengte = float.Parse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"));
     }   
 
     public void Plus1()
@@ -112,13 +112,13 @@ public class ManagerTest : MonoBehaviour
 
         // On failed parsing TryParse sets Aantal to 0, so the next frame's M and G become 0 as
         // well.
-        if (double.TryParse(AantalInput.text, out Aantal))
+        if (double.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
             Meters.text = M.ToString() + "  m¹";
         else
             Meters.text = "0  m¹";
 
 
-        if (float.TryParse(LengteInput.text, out Lengte))
+        if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
             Gewicht.text = G.ToString("n3", CultureInfo.CreateSpecificCulture("nl-NL")) + "  ton";
         else
             Gewicht.text = "0" + "  ton";

@@ -62,7 +62,7 @@ public class PUManager : MonoBehaviour
 		// kept.
 		AantalInput.text = AantalInput.text.Trim('.');
 		AantalInput.text = AantalInput.text.Trim(',');
-		if (!float.TryParse(AantalInput.text, out Aantal))
+		if (!float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
 		{
 			Aantal = 0;
 		}
@@ -70,10 +70,10 @@ public class PUManager : MonoBehaviour
 
 	public void LengteInfo()
 	{
-		// Turns a dot into a comma before parsing, so the length parses as decimal under a culture
-		// that uses the comma, like nl-NL.
+		// Turns a dot into a comma before parsing, so the length parses as decimal under nl-NL,
+		// whatever the device's culture.
 		LengteInput.text = LengteInput.text.Replace('.', ',');
-		if (!float.TryParse(LengteInput.text, out Lengte))
+		if (!float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
 		{
 			Lengte = 0;
 		}
@@ -132,7 +132,7 @@ public class PUManager : MonoBehaviour
 		}
 		// This parse overwrites Aantal every frame, and a failed parse sets it to 0, so a bad
 		// entry also zeroes the row.
-		if (float.TryParse(AantalInput.text, out Aantal))
+		if (float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
 		{
 			Meters.text = TextMeters.ToString("n2", CultureInfo.CreateSpecificCulture("nl-NL")) + "  m¹";
 		}
@@ -140,7 +140,7 @@ public class PUManager : MonoBehaviour
 		{
 			Meters.text = "0  m¹";
 		}
-		if (float.TryParse(LengteInput.text, out Lengte))
+		if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
 		{
 			Gewicht.text = TextGewicht.ToString("n3", CultureInfo.CreateSpecificCulture("nl-NL")) + "  ton";
 		}

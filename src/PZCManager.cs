@@ -55,7 +55,7 @@ public class PZCManager : MonoBehaviour
 		// kept.
 		AantalInput.text = AantalInput.text.Trim('.');
 		AantalInput.text = AantalInput.text.Trim(',');
-		if (!float.TryParse(AantalInput.text, out Aantal))
+		if (!float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
 		{
 			Aantal = 0;
 		}
@@ -63,9 +63,9 @@ public class PZCManager : MonoBehaviour
 
 	public void LengteInfo()
 	{
-		// The dot is turned into a comma so the number parses with a comma-decimal culture.
+		// The dot is turned into a comma so the number parses as decimal under nl-NL.
 		LengteInput.text = LengteInput.text.Replace('.', ',');
-		if (!float.TryParse(LengteInput.text, out Lengte))
+		if (!float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
 		{
 			Lengte = 0;
 		}
@@ -121,7 +121,7 @@ public class PZCManager : MonoBehaviour
 
 		}
 		// Each frame this parse replaces Aantal, and a failed parse sets it to 0.
-		if (float.TryParse(AantalInput.text, out Aantal))
+		if (float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
 		{
 			Meters.text = TextMeters.ToString("n2", CultureInfo.CreateSpecificCulture("nl-NL")) + "  m¹";
 		}
@@ -129,7 +129,7 @@ public class PZCManager : MonoBehaviour
 		{
 			Meters.text = "0  m¹";
 		}
-		if (float.TryParse(LengteInput.text, out Lengte))
+		if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
 		{
 			Gewicht.text = TextGewicht.ToString("n3", CultureInfo.CreateSpecificCulture("nl-NL")) + "  ton";
 		}

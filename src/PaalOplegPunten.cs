@@ -30,9 +30,9 @@ public class PaalOplegPunten : MonoBehaviour
         // comma.
         LengteInput.text = LengteInput.text.Replace('.', ',');  // een punt wordt vervangen door een komma
 
-        if (float.TryParse(LengteInput.text, out Lengte))
+        if (float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         {
-            Lengte = float.Parse(LengteInput.text);
+            Lengte = float.Parse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"));
             // Rounded to 2 decimals. For example, 10 gives 5.86 for C.
             Lengte = Mathf.Round(Lengte * 100 * 0.5860869f) / 100;
             C.text = Lengte.ToString(CultureInfo.CreateSpecificCulture("nl-NL"));

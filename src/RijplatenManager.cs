@@ -43,7 +43,7 @@ public class RijplatenManager : MonoBehaviour
     {
         // The dot is turned into a comma before parsing, as in the other inputs.
         LengteInput.text = LengteInput.text.Replace('.', ',');
-        if (!float.TryParse(LengteInput.text, out Lengte))
+        if (!float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte))
         {
             Lengte = 0;
         }
@@ -52,7 +52,7 @@ public class RijplatenManager : MonoBehaviour
 	public void BreedteInfo()
 	{
 		BreedteInput.text = BreedteInput.text.Replace('.', ',');
-		if (!float.TryParse(BreedteInput.text, out Breedte))
+		if (!float.TryParse(BreedteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Breedte))
 		{
 			Breedte = 0;
 		}
@@ -61,7 +61,7 @@ public class RijplatenManager : MonoBehaviour
 	public void DikteInfo()
 	{
 		DikteInput.text = DikteInput.text.Replace('.', ',');
-		if (!float.TryParse(DikteInput.text, out Dikte))
+		if (!float.TryParse(DikteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Dikte))
 		{
 			Dikte = 0;
 		}
@@ -72,7 +72,7 @@ public class RijplatenManager : MonoBehaviour
 		// Only removes separators at the start or end of the count text.
 		AantalInput.text = AantalInput.text.Trim('.');
 		AantalInput.text = AantalInput.text.Trim(',');
-		if (!float.TryParse(AantalInput.text, out Aantal))
+		if (!float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
 		{
 			Aantal = 0;
 		}

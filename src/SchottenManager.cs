@@ -106,12 +106,12 @@ public class SchottenManager : MonoBehaviour
 
     public void AantalInfo()
     {
-        // Stray leading or trailing separators are trimmed; the count is then parsed with the
-        // device's current culture, not nl-NL.
+        // Stray leading or trailing separators are trimmed; the count is then parsed with nl-NL,
+        // a dot or comma as the decimal mark.
         AantalInput.text = AantalInput.text.Trim('.');
         AantalInput.text = AantalInput.text.Trim(',');
 
-        if (!float.TryParse(AantalInput.text, out Aantal))
+        if (!float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal))
         {
             // Handle parsing failure by setting Aantal to 0
             Aantal = 0;

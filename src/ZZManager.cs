@@ -52,11 +52,11 @@ public class ZZManager : MonoBehaviour
 
     public void AantalInfo()
     {
-        // Only leading and trailing separators are trimmed. An inner separator is left to
-        // TryParse, which reads with the device's current culture.
+        // Only leading and trailing separators are trimmed. An inner separator is read by
+        // TryParse as the decimal mark.
         AantalInput.text = AantalInput.text.Trim('.');
         AantalInput.text = AantalInput.text.Trim(',');
-        if (float.TryParse(AantalInput.text, out Aantal) == false)
+        if (float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal) == false)
         {
             Aantal = 0;
         }
@@ -64,10 +64,9 @@ public class ZZManager : MonoBehaviour
 
     public void LengteInfo()
     {
-        // Points become commas before parsing. How the comma is read still depends on the device's
-        // current culture.
+        // Points become commas before parsing. The comma is read as nl-NL's decimal mark.
         LengteInput.text = LengteInput.text.Replace('.', ',');
-        if (float.TryParse(LengteInput.text, out Lengte) == false)
+        if (float.TryParse(LengteInput.text, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte) == false)
         {
             Lengte = 0;
         }
@@ -131,7 +130,7 @@ public class ZZManager : MonoBehaviour
         }
 
         // A failed parse leaves Aantal at 0, so the next frame computes zero metres.
-        if (float.TryParse(AantalInput.text, out Aantal) == true) // aantal
+        if (float.TryParse(AantalInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Aantal) == true) // aantal
         {
             {
                 Meters.text = StrekMeter.ToString("n2", CultureInfo.CreateSpecificCulture("nl-NL")) + "  m¹";
@@ -142,7 +141,7 @@ public class ZZManager : MonoBehaviour
             Meters.text = ("0" + "  m¹");
         }
 
-        if (float.TryParse(LengteInput.text, out Lengte) == true) // lengte
+        if (float.TryParse(LengteInput.text.Replace('.', ','), NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out Lengte) == true) // lengte
         {
             {
                 Gewicht.text = Gewicht1.ToString("n3", CultureInfo.CreateSpecificCulture("nl-NL")) + "  ton";

@@ -82,8 +82,8 @@ public class ZendRapportTellerHoesch : MonoBehaviour
     {
         // Get all children of the panel
         List<Transform> allChildren = new List<Transform>(panel.GetComponentsInChildren<Transform>());
-        // This destroys every descendant, including child 0, which UpdateTotalen skips as a
-        // header.
+        // Entry 0 is the panel itself. Inactive objects are not listed, so the inactive template
+        // row at child 0, which UpdateTotalen skips, is kept.
         allChildren.RemoveAt(0);
 
         // Destroy each child GameObject (excluding the parent panel itself)

@@ -79,6 +79,10 @@ namespace Tests
             Assert.Equal("2,07", screen.Text("PaalOplegPunten/AB"));
             screen.Run("type PaalOplegPunten/LengteInput", "frame");
             Assert.Equal("0", screen.Text("PaalOplegPunten/C"));
+
+            var english = new Screen("en-US");
+            english.Run("add PaalOplegPunten", "frame", "type PaalOplegPunten/LengteInput 10.5", "frame");
+            Assert.Equal("6,15", english.Text("PaalOplegPunten/C"));
         }
 
         [Fact]

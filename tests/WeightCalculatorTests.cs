@@ -147,6 +147,39 @@ namespace Tests
             Assert.Equal("1", screen.Text(teller + "/zendRapportTeller"));
         }
 
+        /// <summary>An English device reads a point or a comma in a typed number as the decimal mark, as the Dutch output shows it.</summary>
+        [Theory]
+        [InlineData("Manager", "Aantal", "Lengte")]
+        [InlineData("Manager1", "AantalDubbel", "Lengte")]
+        [InlineData("ManagerTest", "Aantal", "Lengte")]
+        [InlineData("PUManager", "Aantal", "Lengte")]
+        [InlineData("PZCManager", "Aantal", "Lengte")]
+        [InlineData("ZZManager", "Aantal", "Lengte")]
+        [InlineData("LarssenManager", "Aantal", "Lengte")]
+        [InlineData("HoeschManager", "Aantal", "Lengte")]
+        [InlineData("HEAManager", "Aantal", "Lengte")]
+        [InlineData("HEBManager", "Aantal", "Lengte")]
+        [InlineData("HEMManager", "Aantal", "Lengte")]
+        [InlineData("HoeknaaldManager", "Aantal", "Lengte")]
+        [InlineData("BetonpaalManager", "Aantal", "Lengte")]
+        [InlineData("BetonBuizenManager", "Binnendiameter", "Lengte")]
+        [InlineData("BuizenManager", "Buitendiameter", "Dikte")]
+        [InlineData("BuizenManager", null, "Lengte")]
+        [InlineData("HijskettingManager", null, "Lengte")]
+        [InlineData("RijplatenManager", "Aantal", "Breedte")]
+        [InlineData("RijplatenManager", "Dikte", "Lengte")]
+        [InlineData("SchottenManager", "Aantal", "Lengte")]
+        public void EnglishDeviceReadsAPointOrACommaAsTheDecimalMark(string manager, string komma, string punt)
+        {
+            var screen = new Screen("en-US");
+            screen.Run("add ManagerGegevens", "add " + manager, "frame",
+                "type " + manager + "/" + punt + "Input 12.5", "call " + manager + "." + punt + "Info");
+            if (komma != null) screen.Run("type " + manager + "/" + komma + "Input 1,5", "call " + manager + "." + komma + "Info");
+            screen.Run("frame");
+            Assert.Equal("12.5", screen.Get(manager + "." + punt));
+            if (komma != null) Assert.Equal("1.5", screen.Get(manager + "." + komma));
+        }
+
         [Fact]
         public void ConcreteInTubesGivesVolumeAndBothWeights()
         {
@@ -176,6 +209,9 @@ namespace Tests
 
             screen.Run("type BuizenManager/DikteInput 150", "call BuizenManager.DikteInfo", "frame");
             Assert.Equal("1,480\t ton", screen.Text("BuizenManager/Gewicht"));
+            // The clamp is only for the sum: a larger diameter then takes the whole 150 mm wall.
+            screen.Run("type BuizenManager/BuitendiameterInput 400", "call BuizenManager.BuitendiameterInfo", "frame");
+            Assert.Equal("5,549\t ton", screen.Text("BuizenManager/Gewicht"));
         }
 
         [Fact]
