@@ -30,6 +30,7 @@ public class DecibelMeter : MonoBehaviour
     public Text chronometerText;
     private float elapsedTime;
     private bool isRunning = false;
+    private bool isStopped = false;
     private float rotationSpeed = 50f; // Pas de waarde aan om de snelheid te wijzigen
     public float startThreshold = 0.5f; // Set your threshold value
 
@@ -61,10 +62,10 @@ public class DecibelMeter : MonoBehaviour
     {
         yield return new WaitForSeconds(1f); // Pas de vertragingsduur aan indien nodig
 
-        StartMicrophone();
+        yield return StartCoroutine(StartMicrophone());
     }
 
-    void StartMicrophone()
+    IEnumerator StartMicrophone()
     {
         string[] devices = Microphone.devices;
         if (devices.Length > 0)
@@ -72,9 +73,9 @@ public class DecibelMeter : MonoBehaviour
             // A looping one-second buffer, so each reading covers the last second of sound.
             audioSource.clip = Microphone.Start(devices[0], true, 1, AudioSettings.outputSampleRate);
             audioSource.loop = true;
-            // Busy-waits on the main thread until the first samples arrive; it never returns if
+            // Waits a frame at a time until the first samples arrive, so the app goes on if
             // recording never starts.
-            while (!(Microphone.GetPosition(null) > 0)) { }
+            while (!(Microphone.GetPosition(devices[0]) > 0)) { yield return null; }
         }
         else
         {
@@ -93,8 +94,8 @@ public class DecibelMeter : MonoBehaviour
             UpdateAverageDecibel(decibelLevel);
 
             // Compares the running average, not the current level; once started the timer runs
-            // until StopChronometer is called.
-            if (averageDecibelLevel > startThreshold && !isRunning)
+            // until StopChronometer is called, and stays stopped until ResetChronometer.
+            if (averageDecibelLevel > startThreshold && !isRunning && !isStopped)
             {
                 StartChronometer();
             }
@@ -125,9 +126,13 @@ public class DecibelMeter : MonoBehaviour
         }
 
         float average = sum / samples.Length;
+        // Silence, or sensitivity 0, reads 0 as with no clip, since log10(0) is negative infinity.
+        if (average * sensitivity <= 0f)
+        {
+            return 0f;
+        }
         // Mean absolute amplitude in dB plus a 60 dB offset. For example, an average of 0.01 at
-        // sensitivity 1 gives 20·log10(0.01)+60 = 20. Silence gives log10(0), which is negative
-        // infinity.
+        // sensitivity 1 gives 20·log10(0.01)+60 = 20.
         float decibel = 20f * Mathf.Log10(average * sensitivity) + 60f;
 
         return decibel;
@@ -244,11 +249,13 @@ public class DecibelMeter : MonoBehaviour
     public void StopChronometer()
     {
         isRunning = false;
+        isStopped = true;
     }
 
     public void ResetChronometer()
     {
         elapsedTime = 0f;
+        isStopped = false;
         UpdateChronometerText();
     }
 

@@ -37,8 +37,7 @@ public class DecibelMeter1 : MonoBehaviour
 
     IEnumerator WaitBeforeLoading()
     {
-        // Update runs during this delay while audioSource is still null, so CalculateDecibelLevel
-        // throws until the wait ends.
+        // Update runs during this delay but reads nothing until audioSource is made below.
         yield return new WaitForSeconds(3f);
 
         // Initialiseer de schuifregelaar met opgeslagen waarde of standaardwaarde
@@ -59,7 +58,7 @@ public class DecibelMeter1 : MonoBehaviour
         }
 
         sensitivity = sensitivitySlider.value;
-        StartMicrophone();
+        yield return StartCoroutine(StartMicrophone());
 
         // Koppel de kalibratieknop aan de knopfunctie
         if (calibrationButton != null)
@@ -77,14 +76,15 @@ public class DecibelMeter1 : MonoBehaviour
 
         // Throttles readings to one every updateInterval seconds; lastUpdateTime is declared
         // further down.
-        if (currentTime - lastUpdateTime > updateInterval)
+        if (audioSource != null && currentTime - lastUpdateTime > updateInterval)
         {
             float decibelLevel = CalculateDecibelLevel();
             UpdateNeedles(decibelLevel, peakDecibelLevel);
             UpdateDecibelText(decibelLevel);
             UpdatePeakDecibel(decibelLevel);
-            // Sensitivity follows the slider live but is never written back to SliderValueKey.
+            // Sensitivity follows the slider live and is kept under SliderValueKey for the next start.
             sensitivity = sensitivitySlider.value;
+            PlayerPrefs.SetFloat(SliderValueKey, sensitivity);
 
             if (!isCalibrated)
             {
@@ -96,7 +96,7 @@ public class DecibelMeter1 : MonoBehaviour
     }
 
 
-    void StartMicrophone()
+    IEnumerator StartMicrophone()
     {
         string[] devices = Microphone.devices;
         if (devices.Length > 0)
@@ -104,8 +104,8 @@ public class DecibelMeter1 : MonoBehaviour
             // A ten-second looping buffer, so each reading averages the last ten seconds.
             audioSource.clip = Microphone.Start(devices[0], true, 10, AudioSettings.outputSampleRate);
             audioSource.loop = true;
-            // Busy-waits on the main thread until the first samples arrive.
-            while (!(Microphone.GetPosition(null) > 0)) { }
+            // Waits a frame at a time until the first samples arrive.
+            while (!(Microphone.GetPosition(devices[0]) > 0)) { yield return null; }
             audioSource.Play();
         }
         else
@@ -167,6 +167,11 @@ public class DecibelMeter1 : MonoBehaviour
         }
 
         float average = sum / samples.Length;
+        // Silence, or sensitivity 0, reads 0 as with no clip, since log10(0) is negative infinity.
+        if (average * sensitivity <= 0f)
+        {
+            return 0f;
+        }
         // For example, an average of 0.01 at sensitivity 0.5 gives 20·log10(0.005)+60 ≈ 14.
         float decibel = 20f * Mathf.Log10(average * sensitivity) + 60f;
 

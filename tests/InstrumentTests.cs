@@ -50,26 +50,31 @@ namespace Tests
 
             screen.Run("call DecibelMeter.Pause", "wait 2");
             Assert.Equal("dB over 00:02", screen.Text("DecibelMeter/chronometerText"));
-            screen.Run("call DecibelMeter.Pause", "call DecibelMeter.StopChronometer", "call DecibelMeter.ResetChronometer",
-                "call DecibelMeter.ResetPeak", "frame");
+            screen.Run("call DecibelMeter.Pause", "call DecibelMeter.StopChronometer", "wait 2");
+            Assert.Equal("dB over 00:02", screen.Text("DecibelMeter/chronometerText"));
+            screen.Run("call DecibelMeter.ResetChronometer", "call DecibelMeter.ResetPeak", "frame");
             Assert.Equal("dB over 00:00", screen.Text("DecibelMeter/chronometerText"));
             Assert.Equal("40.00", screen.Text("DecibelMeter/averageDecibelText"));
         }
 
         [Fact]
-        public void DecibelMeterWithoutMicrophoneStaysAtZero()
+        public void DecibelMeterWithoutMicrophoneOrSoundStaysAtZero()
         {
             var screen = new Screen();
             string output = screen.Run("add DecibelMeter", "frame", "wait 1.1");
             Assert.Contains("No microphone available.", output);
             Assert.Equal("0.0", screen.Text("DecibelMeter/decibelText"));
+
+            var silent = new Screen();
+            silent.Run("microphone " + Wav(0), "add DecibelMeter", "frame", "wait 1.1");
+            Assert.Equal("0.00", silent.Text("DecibelMeter/averageDecibelText"));
         }
 
         [Fact]
         public void CalibratingDecibelMeterReadsTheSliderAfterItsDelay()
         {
             var screen = new Screen();
-            screen.Run("microphone " + Wav(328), "add DecibelMeter1", "frame", "wait 3.1");
+            Assert.DoesNotContain("Error", screen.Run("microphone " + Wav(328), "add DecibelMeter1", "frame", "wait 3.1"));
             Assert.Equal("Calibrated", screen.Text("DecibelMeter1/calibrationStatusText"));
             Assert.Equal("14.0", screen.Text("DecibelMeter1/decibelText"));
             screen.Run("slide DecibelMeter1/sensitivitySlider 1", "wait 0.2");
