@@ -25,7 +25,7 @@ public class CheckInternet : MonoBehaviour
     {
         // The request has no download handler, so only whether an error occurred is used, never
         // the response body.
-        UnityWebRequest request = new UnityWebRequest("https://google.com");
+        using UnityWebRequest request = new UnityWebRequest("https://google.com");
         yield return request.SendWebRequest();
 
         // Any error, including a timeout or a non-success HTTP status, counts as offline.

@@ -27,7 +27,9 @@ public class GPSTrack : MonoBehaviour
 
     void Start()
     {
-        // The last instance to run Start becomes Instance and survives scene loads.
+        // The last instance to run Start becomes Instance and survives scene loads; the one it
+        // replaces, left from an earlier load of the scene, is destroyed.
+        if (Instance != null && Instance != this) Destroy(Instance.gameObject);
         Instance = this;
 
         DontDestroyOnLoad(gameObject);

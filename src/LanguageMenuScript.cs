@@ -105,6 +105,7 @@ public class LanguageMenuScript : MonoBehaviour
 		this.SlagenTeller.text = "Slagen Teller";
 		this.SlagenTellerKalendering.text = "Kalendering";
 		this.DeciCompass.text = "Decibel Meter\n&\nKompas";
+		this.VolumeText1.text = "rechthoekige vorm";
 		this.GoogleplayAdverText.text = "Liever geen advertenties?";
 	}
 

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -49,7 +50,7 @@ public class LineRendererController : MonoBehaviour
     {
         // Zero is rejected so the division below cannot blow up. Input that fails to parse hides
         // the sketch and shows the warning instead.
-        if (float.TryParse(inputText, out float newY) && newY != 0)
+        if (float.TryParse(inputText, NumberStyles.Float, CultureInfo.CreateSpecificCulture("nl-NL"), out float newY) && newY != 0)
         {
             // 100/newY is the horizontal offset in cm over a height of 100 cm, and /20 scales it
             // to scene units (20 cm per unit). Example: an input of 5 gives 20 cm, which is 1
@@ -98,7 +99,7 @@ public class LineRendererController : MonoBehaviour
 
     /// <summary>
     /// Builds a quad from the line's top, the top again, the offset point and the base. It is two
-    /// triangles facing the camera. A new Mesh is created on each call.
+    /// triangles facing the camera. A new Mesh is created on each call and the previous one destroyed.
     /// </summary>
     void CreateFilledMesh(Vector3 pointB, Vector3 pointC)
     {
@@ -143,6 +144,7 @@ public class LineRendererController : MonoBehaviour
         mesh.uv = uv;
 
         // Assign mesh to MeshFilter
+        Destroy(meshFilter.mesh);
         meshFilter.mesh = mesh;
     }
 }

@@ -24,7 +24,7 @@ public class VersionCheck : MonoBehaviour
     IEnumerator CheckVersion()
     {
         // Send a GET request to the constant URL
-        UnityWebRequest www = UnityWebRequest.Get(serverUrl);
+        using UnityWebRequest www = UnityWebRequest.Get(serverUrl);
         yield return www.SendWebRequest();
 
         // Any network failure skips the check and goes straight to the menu.
@@ -133,5 +133,6 @@ public class VersionCheck : MonoBehaviour
 
         // Resume the app's main screen
         Time.timeScale = 1; // In case you're using time-based logic or animations, resume it
+        SceneManager.LoadScene("Scene_Menu");
     }
 }

@@ -21,7 +21,7 @@ namespace UnityEngine.Networking
         public override bool isDone { get { task.Wait(); return true; } }
     }
 
-    public class UnityWebRequest
+    public class UnityWebRequest : IDisposable
     {
         public enum Result { InProgress, Success, ConnectionError, ProtocolError, DataProcessingError }
 
@@ -58,6 +58,9 @@ namespace UnityEngine.Networking
                 error = "Cannot connect to destination host: " + e.Message;
             }
         }
+
+        /// <summary>Send has already read the answer and disposed its response: nothing is left to release.</summary>
+        public void Dispose() { }
 
         /// <summary>The script's address, or its path and query on WEB_REQUEST_BASE_URL when that is set.</summary>
         string Target()

@@ -119,8 +119,7 @@ namespace Tests
             Assert.Equal("New Update is available", screen.Text("LanguageUpdatePanelScript/Titel"));
 
             Assert.Contains("Open URL: https://play.google.com/store/apps/details?id=com.Midalix.PilingCalculatorFree", screen.Run("call VersionCheck.UpdateButton"));
-            screen.Run("add Text VersionCheck/updatePanel/Label", "call VersionCheck.OkforNowButton");
-            Assert.False(screen.Active("VersionCheck/updatePanel/Label"));
+            Assert.Contains("Scene loaded: Scene_Menu", screen.Run("call VersionCheck.OkforNowButton", "frame"));
         }
 
         [Theory]

@@ -121,6 +121,11 @@ namespace Tests
             Assert.True(screen.Active("LineRendererController/waarschuwingText"));
             Assert.False(screen.Active("LineRendererController/angleText"));
             Assert.Equal("Schoorstand\\nCalculator", screen.Text("LanguageSchoorstandScript/Titel"));
+
+            var english = new Screen("en-US");
+            english.Run("add LineRendererController", "add DecimalInputField", "link DecimalInputField.inputField LineRendererController/inputField",
+                "frame", "type LineRendererController/inputField 2.5", "frame");
+            Assert.Equal("40.00 cm", english.Text("LineRendererController/distanceText"));
         }
 
         [Fact]
