@@ -172,6 +172,7 @@ namespace Tests
         public void EnglishDeviceReadsAPointOrACommaAsTheDecimalMark(string manager, string komma, string punt)
         {
             var screen = new Screen("en-US");
+            // ManagerTest takes its profile from ManagerGegevens; the other managers leave it alone.
             screen.Run("add ManagerGegevens", "add " + manager, "frame",
                 "type " + manager + "/" + punt + "Input 12.5", "call " + manager + "." + punt + "Info");
             if (komma != null) screen.Run("type " + manager + "/" + komma + "Input 1,5", "call " + manager + "." + komma + "Info");
