@@ -131,7 +131,7 @@ public class HEAManager : MonoBehaviour
         // before any button press reads them.
         Temp = G;
         Temp3 = GK;
-        Temp7 = (float)Aantal;
+        Temp7 = Aantal;
 
 
         // nl-NL uses a comma for decimals and a dot for thousands. "n2" turns 1234.5 into

@@ -108,7 +108,7 @@ public class HEBManager : MonoBehaviour
         // uitkText reads these snapshots, so they must be refreshed every frame.
         Temp = G;
         Temp3 = GK;
-        Temp7 = (float)Aantal;
+        Temp7 = Aantal;
 
 
         KiloGewicht.text = "(" + GK.ToString("n2", CultureInfo.CreateSpecificCulture("nl-NL")) + "\t kilo)";                /*Zorgt ervoor dat het gewicht in kilo's word laten zien 

@@ -136,7 +136,7 @@ public class HoeschManager : MonoBehaviour
         // The Prefab instance must carry a ZendRapportTellerHoeschGegevens component and children
         // named exactly TextAantal, TextType, TextLengte, TextBreedte and TextGewicht.
         GameObject temp = Instantiate(Prefab, Panel);
-        ZendRapportTellerHoeschGegevens zg = ((ZendRapportTellerHoeschGegevens)(temp.GetComponent("ZendRapportTellerHoeschGegevens")));
+        ZendRapportTellerHoeschGegevens zg = (ZendRapportTellerHoeschGegevens)temp.GetComponent("ZendRapportTellerHoeschGegevens");
         zg.SchrijfAantal(Aantal);
         zg.SchrijfType(TypeData.Naam);
         zg.SchrijfLengte(Lengte);
@@ -144,11 +144,11 @@ public class HoeschManager : MonoBehaviour
         zg.SchrijfBreedte(Breedte);
         zg.SchrijfGewicht(Gewicht);
 
-        Text TextAantal = (((Transform)(temp.transform.Find("TextAantal"))).GetComponent("Text")) as Text;
-        Text TextType = (((Transform)(temp.transform.Find("TextType"))).GetComponent("Text")) as Text;
-        Text TextLengte = (((Transform)(temp.transform.Find("TextLengte"))).GetComponent("Text")) as Text;
-        Text TextBreedte = (((Transform)(temp.transform.Find("TextBreedte"))).GetComponent("Text")) as Text;
-        Text TextGewicht = (((Transform)(temp.transform.Find("TextGewicht"))).GetComponent("Text")) as Text;
+        Text TextAantal = temp.transform.Find("TextAantal").GetComponent("Text") as Text;
+        Text TextType = temp.transform.Find("TextType").GetComponent("Text") as Text;
+        Text TextLengte = temp.transform.Find("TextLengte").GetComponent("Text") as Text;
+        Text TextBreedte = temp.transform.Find("TextBreedte").GetComponent("Text") as Text;
+        Text TextGewicht = temp.transform.Find("TextGewicht").GetComponent("Text") as Text;
 
         if (systemLanguage == SystemLanguage.Dutch)
         {

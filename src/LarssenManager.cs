@@ -94,7 +94,7 @@ public class LarssenManager : MonoBehaviour
         Temp = weight;
         Temp3 = kilo;
         Temp5 = meters; //rapport strekkend meter
-        Temp7 = (float)Aantal; // rapport aantalen
+        Temp7 = Aantal; // rapport aantalen
         // Totals always use the nl-NL culture, whatever the device language: comma as decimal
         // separator and dot for thousands.
         optelText.text = Temp1.ToString("n2", CultureInfo.CreateSpecificCulture("nl-NL")) + "\t ton";
