@@ -135,20 +135,20 @@ public class HoeschManager : MonoBehaviour
 
         // The Prefab instance must carry a ZendRapportTellerHoeschGegevens component and children
         // named exactly TextAantal, TextType, TextLengte, TextBreedte and TextGewicht.
-        GameObject temp = Instantiate(Prefab, Panel);
-        ZendRapportTellerHoeschGegevens zg = (ZendRapportTellerHoeschGegevens)temp.GetComponent("ZendRapportTellerHoeschGegevens");
-        zg.SchrijfAantal(Aantal);
-        zg.SchrijfType(TypeData.Naam);
-        zg.SchrijfLengte(Lengte);
+        GameObject newPrefab = Instantiate(Prefab, Panel);
+        ZendRapportTellerHoeschGegevens rapportGegevens = (ZendRapportTellerHoeschGegevens)newPrefab.GetComponent("ZendRapportTellerHoeschGegevens");
+        rapportGegevens.SchrijfAantal(Aantal);
+        rapportGegevens.SchrijfType(TypeData.Naam);
+        rapportGegevens.SchrijfLengte(Lengte);
         // Breedte and Gewicht are the values from the last Update, not recomputed here.
-        zg.SchrijfBreedte(Breedte);
-        zg.SchrijfGewicht(Gewicht);
+        rapportGegevens.SchrijfBreedte(Breedte);
+        rapportGegevens.SchrijfGewicht(Gewicht);
 
-        Text TextAantal = temp.transform.Find("TextAantal").GetComponent("Text") as Text;
-        Text TextType = temp.transform.Find("TextType").GetComponent("Text") as Text;
-        Text TextLengte = temp.transform.Find("TextLengte").GetComponent("Text") as Text;
-        Text TextBreedte = temp.transform.Find("TextBreedte").GetComponent("Text") as Text;
-        Text TextGewicht = temp.transform.Find("TextGewicht").GetComponent("Text") as Text;
+        Text TextAantal = newPrefab.transform.Find("TextAantal").GetComponent("Text") as Text;
+        Text TextType = newPrefab.transform.Find("TextType").GetComponent("Text") as Text;
+        Text TextLengte = newPrefab.transform.Find("TextLengte").GetComponent("Text") as Text;
+        Text TextBreedte = newPrefab.transform.Find("TextBreedte").GetComponent("Text") as Text;
+        Text TextGewicht = newPrefab.transform.Find("TextGewicht").GetComponent("Text") as Text;
 
         if (systemLanguage == SystemLanguage.Dutch)
         {
@@ -165,7 +165,7 @@ public class HoeschManager : MonoBehaviour
         TextLengte.text = Lengte.ToString(CultureInfo.CreateSpecificCulture("nl-NL")) + " m";
         TextBreedte.text = Breedte.ToString(CultureInfo.CreateSpecificCulture("nl-NL")) + " m¹";
         TextGewicht.text = ((Gewicht) / 1000).ToString("n3", CultureInfo.CreateSpecificCulture("nl-NL")) + " T";
-        temp.SetActive(true);
+        newPrefab.SetActive(true);
 
         // The counter text must stay a plain integer, because int.Parse throws on anything else.
         int a = int.Parse(TextTeller.text);

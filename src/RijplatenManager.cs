@@ -111,10 +111,10 @@ public class RijplatenManager : MonoBehaviour
 		{
 			return;
 		}
-		GameObject Lijst = Instantiate(Prefab, Panel);
+		GameObject newPrefab = Instantiate(Prefab, Panel);
 		// The prefab must carry this component and children with these names, or the lines below
 		// fail.
-		ZendRapportTellerRijplatenGegevens rapportGegevens = Lijst.GetComponent("ZendRapportTellerRijplatenGegevens") as ZendRapportTellerRijplatenGegevens;
+		ZendRapportTellerRijplatenGegevens rapportGegevens = newPrefab.GetComponent("ZendRapportTellerRijplatenGegevens") as ZendRapportTellerRijplatenGegevens;
 		rapportGegevens.SchrijfAantal(Aantal);
 		rapportGegevens.SchrijfLengte(Lengte);
 		rapportGegevens.SchrijfBreedte(Breedte);
@@ -124,11 +124,11 @@ public class RijplatenManager : MonoBehaviour
 		
 		Debug.Log(rapportGegevens.KrijgOppervlak());
 
-		Text TextLengte = Lijst.transform.Find("TextLengte").GetComponent("Text") as Text;
-		Text TextBreedte = Lijst.transform.Find("TextBreedte").GetComponent("Text") as Text;
-		Text TextDikte = Lijst.transform.Find("TextDikte").GetComponent("Text") as Text;
-		Text TextGewicht = Lijst.transform.Find("TextGewicht").GetComponent("Text") as Text;
-        Text TextAantal = Lijst.transform.Find("TextAantal").GetComponent("Text") as Text;
+		Text TextLengte = newPrefab.transform.Find("TextLengte").GetComponent("Text") as Text;
+		Text TextBreedte = newPrefab.transform.Find("TextBreedte").GetComponent("Text") as Text;
+		Text TextDikte = newPrefab.transform.Find("TextDikte").GetComponent("Text") as Text;
+		Text TextGewicht = newPrefab.transform.Find("TextGewicht").GetComponent("Text") as Text;
+        Text TextAantal = newPrefab.transform.Find("TextAantal").GetComponent("Text") as Text;
 
         TextLengte.text = Lengte.ToString(CultureInfo.CreateSpecificCulture("nl-NL")) + " m";
 		TextBreedte.text = Breedte.ToString(CultureInfo.CreateSpecificCulture("nl-NL")) + " m";
@@ -144,7 +144,7 @@ public class RijplatenManager : MonoBehaviour
 		}
 		    
 
-        Lijst.SetActive(true);
+        newPrefab.SetActive(true);
         // int.Parse throws if TextTeller does not hold a whole number, so its starting text must
         // be a number.
         int teller = int.Parse(TextTeller.text);

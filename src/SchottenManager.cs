@@ -163,13 +163,13 @@ public class SchottenManager : MonoBehaviour
         GameObject newPrefab = Instantiate(Prefab, Panel);
         // The prefab must carry this component and children named exactly TextLengte, TextBreedte,
         // TextDikte, TextGewicht and TextAantal, or the lookups return null.
-        ZendRapportTellerSchottenGegevens zendrapportteller = (ZendRapportTellerSchottenGegevens)newPrefab.GetComponent("ZendRapportTellerSchottenGegevens");
+        ZendRapportTellerSchottenGegevens rapportGegevens = (ZendRapportTellerSchottenGegevens)newPrefab.GetComponent("ZendRapportTellerSchottenGegevens");
 
-        zendrapportteller.SchrijfAantal(Aantal);
-        zendrapportteller.SchrijfLengte(Lengte);
-        zendrapportteller.SchrijfBreedte(Breedte);
-        zendrapportteller.SchrijfDikte(Dikte);
-        zendrapportteller.SchrijfGewicht(Gewicht);
+        rapportGegevens.SchrijfAantal(Aantal);
+        rapportGegevens.SchrijfLengte(Lengte);
+        rapportGegevens.SchrijfBreedte(Breedte);
+        rapportGegevens.SchrijfDikte(Dikte);
+        rapportGegevens.SchrijfGewicht(Gewicht);
 
         // Find the Text child components by their exact names
         Text TextLng = (Text)newPrefab.transform.Find("TextLengte").GetComponent("Text");
